@@ -1,0 +1,279 @@
+internal class PolygonComponentBuilder
+{
+    private ContourPlateComponent plateComponent;
+
+    public PolygonComponentBuilder(ContourPlateComponent owner)
+    {
+        plateComponent = owner;
+    }
+
+    /// <summary>
+    /// Inserts a component over the outline with each point's Z placed on the panel plate's level.
+    /// The middle level is the centre of the bounding box, for example Z of 100 and 140 gives 120.
+    /// Any exception is swallowed, so a failure leaves no component and gives the caller no sign.
+    /// </summary>
+    public void InsertPolygonComponent(System.Collections.Generic.List<PanelGeometry.LabeledPoint> points)
+    {
+        try
+        {
+            Tekla.Structures.Model.Solid solid = plateComponent.ContourPlate.GetSolid();
+            Tekla.Structures.Model.Solid solid2 = solid;
+            Tekla.Structures.Geometry3d.Point point = cs_net_lib.Geo.GetCenterPoint3D(
+                solid2.MinimumPoint, 
+                solid2.MaximumPoint);
+            Tekla.Structures.Model.Polygon polygon = new Tekla.Structures.Model.Polygon();
+            int count = points.Count;
+            for (int i = 0; i < count; i++)
+            {
+                Tekla.Structures.Geometry3d.Point point2 = 
+                    new Tekla.Structures.Geometry3d.Point((Tekla.Structures.Geometry3d.Point)points[i]);
+                switch (plateComponent.Offset)
+                {
+                    // Top keeps the Z each point already carries, and does not snap it to the
+                    // bounding box maximum.
+                    case ContourPlateComponent.OffsetKind.Top:
+                        break;
+
+                    case ContourPlateComponent.OffsetKind.Bottom:
+                        point2.Z = solid2.MinimumPoint.Z;
+                        break;
+
+                    default:
+                        point2.Z = point.Z;
+                        break;
+                }
+                polygon.Points.Add(point2);
+            }
+            Tekla.Structures.Model.ComponentInput componentInput = 
+                new Tekla.Structures.Model.ComponentInput();
+            componentInput.AddInputPolygon(polygon);
+            Tekla.Structures.Model.Component component = new 
+                Tekla.Structures.Model.Component(componentInput);
+            ((Tekla.Structures.Model.BaseComponent)component).Number = ContourPlateComponent.ThirdKeyValue;
+            ((Tekla.Structures.Model.BaseComponent)component).LoadAttributesFromFile(
+                ResourceStrings.GetString(14382));
+            ((Tekla.Structures.Model.BaseComponent)component).SetAttribute(ResourceStrings.GetString(14393), 
+                0);
+            ((Tekla.Structures.Model.BaseComponent)component).SetAttribute(ResourceStrings.GetString(14398),
+                 0);
+            ((Tekla.Structures.Model.BaseComponent)component).SetAttribute(ResourceStrings.GetString(14533), 
+                1);
+            ((Tekla.Structures.Model.ModelObject)component).Insert();
+        }
+        catch
+        {
+        }
+    }
+
+    public void CreateContourPlate(System.Collections.Generic.List<PanelGeometry.LabeledPoint> points, int index)
+    {
+        // Only the Plate representation creates anything. Every other value falls through and the
+        // method does nothing.
+        switch (plateComponent.TypeOfRepresentation)
+        {
+            case ContourPlateComponent.RepresentationType.Plate:
+                {
+                    Tekla.Structures.Model.Solid solid = plateComponent.ContourPlate.GetSolid();
+                    Tekla.Structures.Model.Solid solid2 = solid;
+                    Tekla.Structures.Geometry3d.Point point = 
+                        cs_net_lib.Geo.GetCenterPoint3D(solid2.MinimumPoint, 
+                        solid2.MaximumPoint);
+                    Tekla.Structures.Model.ContourPlate contourPlate = new Tekla.Structures.Model.ContourPlate();
+                    switch (plateComponent.PlateDepth)
+                    {
+                        case ContourPlateComponent.OffsetKind.Top:
+                            ((Tekla.Structures.Model.Part)contourPlate).Position.Depth = 
+                                Tekla.Structures.Model.Position.DepthEnum.FRONT;
+                            break;
+
+                        case ContourPlateComponent.OffsetKind.Bottom:
+                            ((Tekla.Structures.Model.Part)contourPlate).Position.Depth = 
+                                Tekla.Structures.Model.Position.DepthEnum.BEHIND;
+                            break;
+
+                        default:
+                            ((Tekla.Structures.Model.Part)contourPlate).Position.Depth = 
+                                Tekla.Structures.Model.Position.DepthEnum.MIDDLE;
+                            break;
+                    }
+                    ((Tekla.Structures.Model.Part)contourPlate).Position.DepthOffset = 
+                        plateComponent.PlateDepthValue;
+                    // Reverse works on the caller's list in place, so the caller sees the reversed
+                    // order afterwards. Calling this twice on the same list flips the order back.
+                    // From here on points[0] is the caller's last point.
+                    points.Reverse();
+                    foreach (PanelGeometry.LabeledPoint q in points)
+                    {
+                        Tekla.Structures.Model.ContourPoint contourPoint = 
+                            new Tekla.Structures.Model.ContourPoint(q, null);
+                        switch (plateComponent.Offset)
+                        {
+                            // The plate outline takes the top of the panel plate's bounding box
+                            // here. The polygon and outline helpers instead keep the point's own Z
+                            // for Top.
+                            case ContourPlateComponent.OffsetKind.Top:
+                                ((Tekla.Structures.Geometry3d.Point)contourPoint).Z = solid2.MaximumPoint.Z;
+                                break;
+                            case ContourPlateComponent.OffsetKind.Bottom:
+                                ((Tekla.Structures.Geometry3d.Point)contourPoint).Z = solid2.MinimumPoint.Z;
+                                break;
+                            default:
+                                ((Tekla.Structures.Geometry3d.Point)contourPoint).Z = point.Z;
+                                break;
+                        }
+                        contourPlate.AddContourPoint(contourPoint);
+                    }
+                    ((Tekla.Structures.Model.Part)contourPlate).Profile.ProfileString = ResourceStrings.GetString(14539) + 
+                        System.Convert.ToInt32(plateComponent.PlateWidth).ToString();
+                    ((Tekla.Structures.Model.Part)contourPlate).Material.MaterialString =
+                         plateComponent.PlateMaterial;
+                    ((Tekla.Structures.Model.Part)contourPlate).PartNumber.Prefix = 
+                        plateComponent.PlatePrefix;
+                    ((Tekla.Structures.Model.Part)contourPlate).PartNumber.StartNumber = 
+                        plateComponent.PlateStartNumber;
+                    ((Tekla.Structures.Model.Part)contourPlate).AssemblyNumber.Prefix = 
+                        plateComponent.AssemblyPrefix;
+                    ((Tekla.Structures.Model.Part)contourPlate).AssemblyNumber.StartNumber = 
+                        plateComponent.AssemblyStartNumber;
+                    ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                        plateComponent.PlateClass.ToString();
+                    ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateName;
+                    // Defaults that apply when the first point is neither End, Undefined, Rest nor
+                    // Custom. Those four kinds overwrite the class, the name and this value in the
+                    // branches below.
+                    string value = plateComponent.PlateComment;
+                    // The class, name and comment chosen here come from the kind of the first
+                    // point after the reversal, so the caller's last point decides them. An empty
+                    // list never reaches this line, because the foreach above adds no points and
+                    // points[0] would throw here instead.
+                    if (points[0].Kind == PanelGeometry.PartKind.End || points[0].Kind == PanelGeometry.PartKind.Undefined)
+                    {
+                        ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                            plateComponent.PlateEndClass.ToString();
+                        ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateEndName;
+                        value = plateComponent.PlateEndComment;
+                    }
+                    else if (points[0].Kind == PanelGeometry.PartKind.Rest)
+                    {
+                        ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                            plateComponent.PlateRestClass.ToString();
+                        ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateRestName;
+                        value = plateComponent.PlateRestComment;
+                    }
+                    else if (points[0].Kind == PanelGeometry.PartKind.Custom)
+                    {
+                        ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                            points[0].Comment;
+                        ((Tekla.Structures.Model.Part)contourPlate).Name = 
+                            points[0].Label;
+                        // For Custom points the point's own Comment, Label and Code fields become
+                        // the class, the name and the user property, instead of the component
+                        // settings.
+                        value = points[0].Code;
+                    }
+                    ((Tekla.Structures.Model.ModelObject)contourPlate).SetLabel(string.Format(
+                        ResourceStrings.GetString(14540), index));
+                    // The join, the assembly naming and the user property are only applied once
+                    // the plate exists in the model. If Insert fails, nothing further happens and
+                    // the method returns silently.
+                    if (((Tekla.Structures.Model.ModelObject)contourPlate).Insert())
+                    {
+                        switch (plateComponent.PlateJoin)
+                        {
+                            case ContourPlateComponent.PlateJoinType.Weld:
+                                {
+                                    Tekla.Structures.Model.Weld weld = 
+                                        new Tekla.Structures.Model.Weld();
+                                    weld.MainObject = 
+                                        (Tekla.Structures.Model.ModelObject)plateComponent.ContourPlate;
+                                    weld.SecondaryObject = 
+                                        (Tekla.Structures.Model.ModelObject)contourPlate;
+                                    weld.TypeAbove = Tekla.Structures.Model.BaseWeld.WeldTypeEnum.WELD_TYPE_SQUARE_GROOVE_SQUARE_BUTT;
+                                    ((Tekla.Structures.Model.ModelObject)weld).Insert();
+                                    break;
+                                }
+                            // Adds the new plate to the assembly of the panel's plate, so both end
+                            // up in one assembly.
+                            case ContourPlateComponent.PlateJoinType.Assembly:
+                                {
+                                    Tekla.Structures.Model.Assembly parentAssembly = 
+                                        plateComponent.ContourPlate.GetAssembly();
+                                    ((Tekla.Structures.Model.Assembly)parentAssembly).Add(
+                                        (Tekla.Structures.Model.IAssemblable)contourPlate);
+                                    ((Tekla.Structures.Model.Assembly)parentAssembly).Modify();
+                                    break;
+                                }
+                            // Any join type other than Weld or Assembly removes the new plate from
+                            // the panel plate's assembly and leaves it on its own.
+                            default:
+                                {
+                                    Tekla.Structures.Model.Assembly assembly2 = 
+                                        plateComponent.ContourPlate.GetAssembly();
+                                    ((Tekla.Structures.Model.Assembly)assembly2).Remove(
+                                        (Tekla.Structures.Model.ModelObject)contourPlate);
+                                    ((Tekla.Structures.Model.Assembly)assembly2).Modify();
+                                    break;
+                                }
+                        }
+                        // The assembly is read back from the new plate after the join, so Assembly
+                        // mode renames the shared assembly, while Weld and default mode rename the
+                        // plate's own assembly.
+                        Tekla.Structures.Model.Assembly assembly = 
+                            contourPlate.GetAssembly();
+                        assembly.Name = plateComponent.AssemblyName;
+                        assembly.AssemblyNumber.StartNumber = plateComponent.AssemblyStartNumber;
+                        assembly.AssemblyNumber.Prefix = 
+                            plateComponent.AssemblyPrefix;
+                        ((Tekla.Structures.Model.ModelObject)assembly).Modify();
+                        
+                        ((Tekla.Structures.Model.ModelObject)contourPlate).SetUserProperty(ResourceStrings.GetString(14577), 
+                            value);
+                        ((Tekla.Structures.Model.ModelObject)contourPlate).Modify();
+                    }
+
+                break;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Draws each edge from point i to point i+1, and wraps the last one back to the first so the
+    /// outline closes. One point draws a zero-length line, and an empty list draws nothing.
+    /// </summary>
+    public void DrawProfileOutline(System.Collections.Generic.List<PanelGeometry.LabeledPoint> points)
+    {
+        Tekla.Structures.Model.Solid solid = plateComponent.ContourPlate.GetSolid();
+        Tekla.Structures.Model.Solid solid2 = solid;
+        Tekla.Structures.Geometry3d.Point point = 
+            cs_net_lib.Geo.GetCenterPoint3D(
+                solid2.MinimumPoint, 
+            solid2.MaximumPoint);
+        for (int i = 0; i < points.Count; i++)
+        {
+            int num = i + 1;
+            // Wraps the index so the last segment connects back to point 0.
+            if (num >= points.Count)
+            {
+                num = 0;
+            }
+            Tekla.Structures.Geometry3d.Point point2 = 
+                new Tekla.Structures.Geometry3d.Point(points[i]);
+            Tekla.Structures.Geometry3d.Point point3 = 
+                new Tekla.Structures.Geometry3d.Point(points[num]);
+            switch (plateComponent.Offset)
+            {
+                case ContourPlateComponent.OffsetKind.Bottom:
+                    point2.Z = solid2.MinimumPoint.Z;
+                    point3.Z = solid2.MinimumPoint.Z;
+                    break;
+                case ContourPlateComponent.OffsetKind.Top:
+                    break;
+                default:
+                    point2.Z = point.Z;
+                    point3.Z = point.Z;
+                    break;
+            }
+            cs_net_lib.UI.DrawLine(point2, point3);
+        }
+    }
+}
