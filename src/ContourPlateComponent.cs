@@ -24,9 +24,9 @@ internal class ContourPlateComponent
     // Creating measurement method
     public enum CreationMethod
     {
-        None,
-        First,
-        Second,
+        ByElements,
+        ByEndPoint,
+        ByContour,
     }
 
     public CreationMethod CreatingMethod
@@ -108,8 +108,8 @@ internal class ContourPlateComponent
     // Mirror layout
     public enum MirrorMode
     {
-        None,
-        Horizontal,
+        Off,
+        Standard,
         Vertical
     }
     public MirrorMode MirrorLayout
@@ -122,8 +122,8 @@ internal class ContourPlateComponent
     public enum OffsetKind
     {
         Zero,
-        First,
-        Second
+        Top,
+        Bottom
     }
     public OffsetKind Offset
     {
@@ -153,10 +153,10 @@ internal class ContourPlateComponent
     // Type of representation
     public enum RepresentationType
     {
-        TypeZero,
-        TypeOne,
+        ContourPlates,
+        Outline,
         TypeTwo,
-        TypeThree
+        Component
     }
     public RepresentationType TypeOfRepresentation
     {
@@ -245,8 +245,8 @@ internal class ContourPlateComponent
     public enum PlateJoinType
     {
         Default,
-        TypeOne,
-        TypeTwo,
+        Weld,
+        Assembly,
     }
     public PlateJoinType PlateJoin
     {
@@ -459,15 +459,15 @@ internal class ContourPlateComponent
         // Representation type
         if(data.TypeOfRepre == 0)
         {
-            TypeOfRepresentation = RepresentationType.TypeZero;
+            TypeOfRepresentation = RepresentationType.ContourPlates;
         }
         else if(data.TypeOfRepre == 1)
         {
-            TypeOfRepresentation = RepresentationType.TypeThree;
+            TypeOfRepresentation = RepresentationType.Component;
         }
         else if(data.TypeOfRepre == 2)
         {
-            TypeOfRepresentation = RepresentationType.TypeOne;
+            TypeOfRepresentation = RepresentationType.Outline;
         }
         else
         {
@@ -481,21 +481,21 @@ internal class ContourPlateComponent
         }
         else if(data.Offset == 2)
         {
-            Offset = OffsetKind.Second;
+            Offset = OffsetKind.Bottom;
         }
         else
         {
-            Offset = OffsetKind.First;
+            Offset = OffsetKind.Top;
         }
         
         // Elem join
         if(data.PLJoin == 1)
         {
-            PlateJoin = PlateJoinType.TypeOne;
+            PlateJoin = PlateJoinType.Weld;
         }
         else if(data.PLJoin == 2)
         {
-            PlateJoin = PlateJoinType.TypeTwo;
+            PlateJoin = PlateJoinType.Assembly;
         }
         else
         {
@@ -503,21 +503,21 @@ internal class ContourPlateComponent
         }
 
         // Method
-        CreatingMethod = CreationMethod.None;
+        CreatingMethod = CreationMethod.ByElements;
         if(data.CreatingMehtod == 1)
         {
-            CreatingMethod = CreationMethod.First;
+            CreatingMethod = CreationMethod.ByEndPoint;
         }
         else if(data.CreatingMehtod == 2)
         {
-            CreatingMethod = CreationMethod.Second;
+            CreatingMethod = CreationMethod.ByContour;
         }
 
         // Layout
-        MirrorLayout = MirrorMode.None;
+        MirrorLayout = MirrorMode.Off;
         if(data.MirrorLayout == 1)
         {
-            MirrorLayout = MirrorMode.Horizontal;
+            MirrorLayout = MirrorMode.Standard;
         }
         else if(data.MirrorLayout == 2)
         {
@@ -595,11 +595,11 @@ internal class ContourPlateComponent
         // leaves it at Zero.
         if(data.PLDepth == 1)
         {
-            PlateDepth = OffsetKind.First;
+            PlateDepth = OffsetKind.Top;
         }
         else if(data.PLDepth == 2)
         {
-            PlateDepth = OffsetKind.Second;
+            PlateDepth = OffsetKind.Bottom;
         }
         else if(data.PLDepth == 3)
         {
@@ -928,12 +928,12 @@ internal class ContourPlateComponent
         }
         
         // Set other values to default (if different method)
-        if(CreatingMethod != CreationMethod.None)
+        if(CreatingMethod != CreationMethod.ByElements)
         {
             ElemStartCount = 0;
             ElemStartSize = 0d;
 
-            if(CreatingMethod == CreationMethod.First)
+            if(CreatingMethod == CreationMethod.ByEndPoint)
             {
                 EndOffset = 0d;
             }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Tekla.Structures;
 using Tekla.Structures.Model;
 using Tekla.Structures.Plugins;
-using Tekla.Structures.Datatype;
 using Tekla.Structures.Geometry3d;
 
 /// <summary>
@@ -205,11 +204,11 @@ internal class PanelGeometry
 	/// </summary>
 	public enum PartKind
 	{
-		Variant1 = 0,
-		Variant2 = 1,
-		Variant3 = 2,
-		Variant4 = 3,
-		Variant5 = 4,
-		Variant6 = 5,
+		Filler = 0,
+		StartElement = 1,
+		StartAfElement = 2,
+		EndElement = 3,
+		EndAfElement = 4,
+		ContourSegment = 5,
 	}
 }

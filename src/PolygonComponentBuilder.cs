@@ -71,7 +71,7 @@ internal class PolygonComponentBuilder
         // method does nothing.
         switch (plateComponent.TypeOfRepresentation)
         {
-            case ContourPlateComponent.RepresentationType.Plate:
+            case ContourPlateComponent.RepresentationType.ContourPlates:
                 {
                     Tekla.Structures.Model.Solid solid = plateComponent.ContourPlate.GetSolid();
                     Tekla.Structures.Model.Solid solid2 = solid;
@@ -138,35 +138,35 @@ internal class PolygonComponentBuilder
                     ((Tekla.Structures.Model.Part)contourPlate).Class = 
                         plateComponent.PlateClass.ToString();
                     ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateName;
-                    // Defaults that apply when the first point is neither End, Undefined, Rest nor
-                    // Custom. Those four kinds overwrite the class, the name and this value in the
+                    // Defaults that apply when the first point is neither EndElement, StartElement, Filler nor
+                    // ContourSegment. Those four kinds overwrite the class, the name and this value in the
                     // branches below.
                     string value = plateComponent.PlateComment;
                     // The class, name and comment chosen here come from the kind of the first
                     // point after the reversal, so the caller's last point decides them. An empty
                     // list never reaches this line, because the foreach above adds no points and
                     // points[0] would throw here instead.
-                    if (points[0].Kind == PanelGeometry.PartKind.End || points[0].Kind == PanelGeometry.PartKind.Undefined)
+                    if (points[0].Kind == PanelGeometry.PartKind.EndElement || points[0].Kind == PanelGeometry.PartKind.StartElement)
                     {
                         ((Tekla.Structures.Model.Part)contourPlate).Class = 
                             plateComponent.PlateEndClass.ToString();
                         ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateEndName;
                         value = plateComponent.PlateEndComment;
                     }
-                    else if (points[0].Kind == PanelGeometry.PartKind.Rest)
+                    else if (points[0].Kind == PanelGeometry.PartKind.Filler)
                     {
                         ((Tekla.Structures.Model.Part)contourPlate).Class = 
                             plateComponent.PlateRestClass.ToString();
                         ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateRestName;
                         value = plateComponent.PlateRestComment;
                     }
-                    else if (points[0].Kind == PanelGeometry.PartKind.Custom)
+                    else if (points[0].Kind == PanelGeometry.PartKind.ContourSegment)
                     {
                         ((Tekla.Structures.Model.Part)contourPlate).Class = 
                             points[0].Comment;
                         ((Tekla.Structures.Model.Part)contourPlate).Name = 
                             points[0].Label;
-                        // For Custom points the point's own Comment, Label and Code fields become
+                        // For ContourSegment points the point's own Comment, Label and Code fields become
                         // the class, the name and the user property, instead of the component
                         // settings.
                         value = points[0].Code;

@@ -160,9 +160,9 @@ namespace QuavoVio
 		
 		void CMB_RuleClick(object sender, EventArgs e)
 		{
-			ad tRules = new ad();
+			ModelFileScanner tRules = new ModelFileScanner();
 			List<string> tList = new List<string>();
-			tRules.sg(tList);
+			tRules.GetModelNames(tList);
 			tList.Sort();
 			
 			string tDefault = ResourceStrings.GetString(14382);

@@ -231,7 +231,7 @@ namespace QuavoVio
             }
 
             // After sorting, the first contour point becomes the origin of the panel plane. The X
-            // axis runs from the second picked point to the first.
+            // axis runs from the first picked point to the second.
             plateProjectedPoints.Sort();
             setPlaneModel.AddPoints(new Point[] { Hub.StartPoint, Hub.EndPoint });
             setPlaneModel.Begin(plateProjectedPoints[0], Geo.GetVectorLineSegment(projectedMouse2, projectedMouse1), panelPlane.Normal);
@@ -378,11 +378,11 @@ namespace QuavoVio
                                 int firstPointCorrectPosition;
                                 // Rotates the contour so the first point of the 2D sort comes
                                 // first.
-                                firstPointCorrectPosition = PolygonHelper.rz(crossSectionPintsList, sortedCrossSectionPintsList[0]);
-                                PolygonHelper.sd(crossSectionPintsList, firstPointCorrectPosition);
+                                firstPointCorrectPosition = PolygonHelper.IndexOfPoint(crossSectionPintsList, sortedCrossSectionPintsList[0]);
+                                PolygonHelper.RotateStart2(crossSectionPintsList, firstPointCorrectPosition);
 
                                 // Reverse list of points, if the list has the wrong orientation.
-                                if (PolygonHelper.sa(crossSectionPintsList) == false)
+                                if (PolygonHelper.IsCounterClockwise(crossSectionPintsList) == false)
                                 {
                                     crossSectionPintsList.Reverse();
 
@@ -391,7 +391,7 @@ namespace QuavoVio
                                     // After reversing, the original first point sits at the end
                                     // and is rotated back to the front.
                                     firstPointNewPosition = crossSectionPintsList.Count - 1;
-                                    PolygonHelper.sd(crossSectionPintsList, firstPointNewPosition);
+                                    PolygonHelper.RotateStart2(crossSectionPintsList, firstPointNewPosition);
                                 }
 
                                 // Stored edge lines take priority. Layout by sizes, counts and
@@ -488,7 +488,7 @@ namespace QuavoVio
             List<List<LabeledPoint>> result;
             result = new List<List<LabeledPoint>>();
 
-            PolygonHelper.se(panelContourPointsList, panelSegmentsList, ref result);
+            PolygonHelper.IntersectPolygons(panelContourPointsList, panelSegmentsList, ref result);
 
             double topZ;
             topZ = Hub.ContourPlate.GetSolid().MaximumPoint.Z;
@@ -588,7 +588,7 @@ namespace QuavoVio
                     }
                     pointIndex++;
                 }
-                PolygonHelper.sc(pointsList, overhangLineIndex);
+                PolygonHelper.RotateStart(pointsList, overhangLineIndex);
             }
         }
 
@@ -829,10 +829,10 @@ namespace QuavoVio
 
                 // The plane flip turns the contour's winding around, so it is restored and its
                 // first point is moved back to the front.
-                if (!PolygonHelper.sa(panelContourPointsList))
+                if (!PolygonHelper.IsCounterClockwise(panelContourPointsList))
                 {
                     panelContourPointsList.Reverse();
-                    PolygonHelper.sd(panelContourPointsList, panelContourPointsList.Count - 1);
+                    PolygonHelper.RotateStart2(panelContourPointsList, panelContourPointsList.Count - 1);
                 }
             }
         }

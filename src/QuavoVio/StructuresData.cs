@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 
 using Tekla.Structures;
-using Tekla.Structures.Datatype;
 using Tekla.Structures.Model;
 using Tekla.Structures.Model.UI;
 using Tekla.Structures.Plugins;
