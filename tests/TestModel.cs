@@ -93,4 +93,10 @@ internal static class TestModel
 
     /// <summary>The X range of a point list, rounded to whole units.</summary>
     public static string Range(IEnumerable<Point> points) => Math.Round(points.Min(p => p.X)) + ".." + Math.Round(points.Max(p => p.X));
+
+    public static string RangeOf(ContourPlate plate, Func<Point, double> axis)
+    {
+        List<Point> points = plate.Contour.ContourPoints.Cast<Point>().ToList();
+        return Math.Round(points.Min(axis)) + ".." + Math.Round(points.Max(axis));
+    }
 }

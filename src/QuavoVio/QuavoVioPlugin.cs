@@ -688,12 +688,12 @@ namespace QuavoVio
                     checkForTheLowestPoint,
                     zpoint))
                 {
-                    allFcrossSectionPintsList = SegmentPlateContour(orgPanelContourPointsList,
+                    allFcrossSectionPintsList.AddRange(SegmentPlateContour(orgPanelContourPointsList,
                         assemblyLine.Item2,
                         assemblyLine.Item1,
                         checkForTheHighestPoint,
                         checkForTheLowestPoint,
-                        zpoint);
+                        zpoint));
 
                     SortCoordinatesByDoublePrecision(allFcrossSectionPintsList);
                     EliminateDuplicates(allFcrossSectionPintsList);
