@@ -30,7 +30,7 @@ namespace Tekla.Structures.Catalogs
     {
         public MaterialItemEnumerator GetMaterialItems()
         {
-            string file = Path.Combine(Path.GetDirectoryName(typeof(CatalogHandler).Assembly.Location), "materials.txt");
+            string file = Path.Combine(Path.GetDirectoryName(new System.Uri(typeof(CatalogHandler).Assembly.CodeBase).LocalPath), "materials.txt");
             List<MaterialItem> items = new List<MaterialItem>();
             foreach (string line in File.ReadAllLines(file))
                 if (line.Trim().Length > 0)
