@@ -40,9 +40,10 @@ internal static class Program
         own.Insert();
         Console.WriteLine("plate " + plate.Identifier + ", plug-in component " + own.Identifier);
 
-        List<PluginBase.InputDefinition> inputs = new QuavoVioPlugin(Settings(args)) { Identifier = own.Identifier }.DefineInput();
+        StructuresData settings = Settings(args);
+        List<PluginBase.InputDefinition> inputs = new QuavoVioPlugin(settings) { Identifier = own.Identifier }.DefineInput();
         Console.WriteLine("inputs: " + string.Join(" ", inputs.Select(i => i.GetInput())));
-        bool result = new QuavoVioPlugin(Settings(args)) { Identifier = own.Identifier }.Run(inputs);
+        bool result = new QuavoVioPlugin(settings) { Identifier = own.Identifier }.Run(inputs);
         Console.WriteLine("run returned " + result + "; licence " + (cs_net_lib.Security.GetInstance().ObtainPermission(false) ? "granted" : "refused"));
 
         Console.WriteLine("the model holds:");
