@@ -114,8 +114,6 @@ namespace Tekla.Structures.Model
 
         /// <summary>Every object in the model, in the order they were inserted.</summary>
         public List<ModelObject> GetAllObjects() => objects.OrderBy(pair => pair.Key).Select(pair => pair.Value).ToList();
-
-        public bool CommitChanges() => true;
     }
 
     public abstract class ModelObject
@@ -402,10 +400,6 @@ namespace Tekla.Structures.Model
             }
             return true;
         }
-
-        public Part GetMainPart() => parts.FirstOrDefault();
-
-        public List<Part> GetSecondaries() => parts.Skip(1).ToList();
     }
 
     public abstract class BaseWeld : ModelObject
@@ -458,14 +452,6 @@ namespace Tekla.Structures.Model
         public void SetAttribute(string name, double value) => attributes[name] = value;
 
         public void SetAttribute(string name, string value) => attributes[name] = value;
-
-        public bool GetAttribute(string name, ref int value)
-        {
-            if (!attributes.TryGetValue(name, out object found) || !(found is int))
-                return false;
-            value = (int)found;
-            return true;
-        }
 
         public bool SetDynamicStringProperty(string name, string value)
         {
