@@ -24,8 +24,6 @@ internal class DistancePoint : Point, IComparable<DistancePoint>
 
     public int CompareTo(DistancePoint other)
     {
-        // The difference is rounded to an int, so distances within half a unit compare as equal.
-        // For example, 3.2 against 3.6 gives 0.
-        return Convert.ToInt32(Distance - other.Distance);
+        return Distance.CompareTo(other.Distance);
     }
 }

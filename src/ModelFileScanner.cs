@@ -57,14 +57,15 @@ internal class ModelFileScanner
     }
 
     /// <summary>
-    /// The model's Inp folder is searched first, then the advanced-option folders in the order they
-    /// are added.
+    /// The model's Inp folder is searched first, when the model information can be read, then the
+    /// advanced-option folders in the order they are added.
     /// </summary>
     private List<string> GetSearchDirectories()
     {
         List<string> list = new List<string>();
         string modelPath = this.GetModelInpDirectory();
-        list.Add(modelPath);
+        if (modelPath != string.Empty)
+            list.Add(modelPath);
         this.AddAdvancedOptionDirectories(list, "XS_TYPE_LIST_PATH");
         this.AddAdvancedOptionDirectories(list, "XS_FIRM_TYPE_LIST_PATH");
         this.AddAdvancedOptionDirectories(list, ResourceStrings.GetString(13648));
@@ -87,8 +88,8 @@ internal class ModelFileScanner
     }
 
     /// <summary>
-    /// The option holds a semicolon-separated list. Empty entries and folders already listed are
-    /// skipped, and an empty option adds nothing.
+    /// The option holds a semicolon-separated list. Each entry is trimmed; empty entries and folders
+    /// already listed are skipped, and an empty option adds nothing.
     /// </summary>
     private void AddAdvancedOptionDirectories(List<string> directories, string optionName)
     {
@@ -99,15 +100,14 @@ internal class ModelFileScanner
         {
             return;
         }
-        text = text.Replace(" ", "");
         string[] array = text.Split(new char[]
         {
             ';'
         }, StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < array.Length; i++)
         {
-            string text3 = array[i];
-            bool flag2 = directories.Contains(text3);
+            string text3 = array[i].Trim();
+            bool flag2 = text3 == string.Empty || directories.Contains(text3);
             if (!flag2)
             {
                 directories.Add(text3);

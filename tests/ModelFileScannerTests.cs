@@ -15,10 +15,10 @@ public class ModelFileScannerTests : IDisposable
             Directory.Delete(Root, true);
         Create("model/Inp", "S14382.90000063", "note.txt");
         Create("firm", "a.90000063", "S14382.90000063", "c.90000063x");
-        Create("project", "z.90000063");
+        Create("project files", "z.90000063");
         Environment.SetEnvironmentVariable("HOST_MODEL_PATH", Path.Combine(Root, "model"));
         Environment.SetEnvironmentVariable("XS_TYPE_LIST_PATH", Path.Combine(Root, "missing") + "; ;" + Path.Combine(Root, "firm"));
-        Environment.SetEnvironmentVariable("XS_FIRM_TYPE_LIST_PATH", Path.Combine(Root, "project"));
+        Environment.SetEnvironmentVariable("XS_FIRM_TYPE_LIST_PATH", Path.Combine(Root, "project files"));
         Environment.SetEnvironmentVariable(ResourceStrings.GetString(13648), Path.Combine(Root, "firm"));
     }
 

@@ -835,6 +835,8 @@ namespace QuavoVio
                     PolygonHelper.RotateStart2(panelContourPointsList, panelContourPointsList.Count - 1);
                 }
             }
+            // Ends the mirrored pass's plane when the loop exits before that pass lays anything.
+            setPlaneModel.End();
         }
 
         /// <summary>
