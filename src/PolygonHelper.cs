@@ -11,20 +11,18 @@ internal static class PolygonHelper
     /// </summary>
     public static int IndexOfPoint(List<Point> points, Point point)
     {
-        int num = -1;
-        int num2 = num;
+        int found = -1;
         int index = 0;
         foreach (Point current in points)
         {
-            bool flag = Geo.CompareTwoPoints2D(current, point);
-            if (flag)
+            if (Geo.CompareTwoPoints2D(current, point))
             {
-                num2 = index;
+                found = index;
                 break;
             }
             index++;
         }
-        return num2;
+        return found;
     }
 
     /// <summary>
@@ -37,7 +35,7 @@ internal static class PolygonHelper
         return points[1].X * points[2].Y + points[0].X * points[1].Y + points[0].Y * points[2].X - (points[0].Y * points[1].X + points[1].Y * points[2].X + points[0].X * points[2].Y) > 0.0;
     }
 
-    public static bool IsCounterClockwise2(List<PanelGeometry.LabeledPoint> points)
+    public static bool IsCounterClockwise(List<PanelGeometry.LabeledPoint> points)
     {
         return points[1].X * points[2].Y + points[0].X * points[1].Y + points[0].Y * points[2].X - (points[0].Y * points[1].X + points[1].Y * points[2].X + points[0].X * points[2].Y) > 0.0;
     }
@@ -67,7 +65,7 @@ internal static class PolygonHelper
         points.AddRange(rotated);
     }
 
-    public static void RotateStart2(List<Point> points, int startIndex)
+    public static void RotateStart(List<Point> points, int startIndex)
     {
         if (points.Count <= startIndex || startIndex < 0)
         {
@@ -94,7 +92,7 @@ internal static class PolygonHelper
     public static void IntersectPolygons(List<Point> outline, List<PanelGeometry.TaggedLineSegment> segments, ref List<List<PanelGeometry.LabeledPoint>> result)
     {
         PolygonOperation polygonOperation = new PolygonOperation();
-        List<PanelGeometry.PanelPolygon> list = new List<PanelGeometry.PanelPolygon>();
+        List<PanelGeometry.PanelPolygon> strips = new List<PanelGeometry.PanelPolygon>();
         for (int i = 0; i < segments.Count; i += 2)
         {
             // Each strip takes the kind of the first segment of its pair.
@@ -105,39 +103,38 @@ internal static class PolygonHelper
             // instead of crossing over.
             panelPolygon.Outline.Points.Add(segments[i + 1].Point2);
             panelPolygon.Outline.Points.Add(segments[i + 1].Point1);
-            list.Add(panelPolygon);
+            strips.Add(panelPolygon);
         }
-        List<List<PanelGeometry.TypedPolygonWithHoles>> list2 = new List<List<PanelGeometry.TypedPolygonWithHoles>>();
+        List<List<PanelGeometry.TypedPolygonWithHoles>> piecesByStrip = new List<List<PanelGeometry.TypedPolygonWithHoles>>();
         Polygon polygon = Geo.ConvertPolygon(outline);
-        foreach (PanelGeometry.PanelPolygon current in list)
+        foreach (PanelGeometry.PanelPolygon strip in strips)
         {
-            List<PolygonOperation.PolygonWithHoles> list3 = polygonOperation.PolygonOperations(polygon, current.Outline, PolygonOperation.PolygonOperationsEnum.INTERSECT);
-            List<PanelGeometry.TypedPolygonWithHoles> list4 = new List<PanelGeometry.TypedPolygonWithHoles>();
-            foreach (PolygonOperation.PolygonWithHoles current2 in list3)
+            List<PolygonOperation.PolygonWithHoles> pieces = polygonOperation.PolygonOperations(polygon, strip.Outline, PolygonOperation.PolygonOperationsEnum.INTERSECT);
+            List<PanelGeometry.TypedPolygonWithHoles> typedPieces = new List<PanelGeometry.TypedPolygonWithHoles>();
+            foreach (PolygonOperation.PolygonWithHoles intersection in pieces)
             {
-                list4.Add(new PanelGeometry.TypedPolygonWithHoles(current2, current.Kind));
+                typedPieces.Add(new PanelGeometry.TypedPolygonWithHoles(intersection, strip.Kind));
             }
-            list2.Add(list4);
+            piecesByStrip.Add(typedPieces);
         }
-        foreach (List<PanelGeometry.TypedPolygonWithHoles> current3 in list2)
+        foreach (List<PanelGeometry.TypedPolygonWithHoles> stripPieces in piecesByStrip)
         {
-            foreach (PanelGeometry.TypedPolygonWithHoles current4 in current3)
+            foreach (PanelGeometry.TypedPolygonWithHoles typedPiece in stripPieces)
             {
-                List<PanelGeometry.LabeledPoint> list5 = new List<PanelGeometry.LabeledPoint>();
+                List<PanelGeometry.LabeledPoint> piece = new List<PanelGeometry.LabeledPoint>();
                 // Only the outer contour of each intersection is kept; its holes are not carried
                 // over.
-                foreach (Point current5 in current4.contourPolygon.Points)
+                foreach (Point point in typedPiece.contourPolygon.Points)
                 {
-                    list5.Add(new PanelGeometry.LabeledPoint(current5, current4.Kind));
+                    piece.Add(new PanelGeometry.LabeledPoint(point, typedPiece.Kind));
                 }
                 // Counter-clockwise results are reversed, so every returned polygon has the same
                 // winding as measured on its first three points.
-                bool flag = PolygonHelper.IsCounterClockwise2(list5);
-                if (flag)
+                if (PolygonHelper.IsCounterClockwise(piece))
                 {
-                    list5.Reverse();
+                    piece.Reverse();
                 }
-                result.Add(list5);
+                result.Add(piece);
             }
         }
     }

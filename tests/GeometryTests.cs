@@ -23,9 +23,9 @@ public class GeometryTests
         Assert.Equal(2, PolygonHelper.IndexOfPoint(square, new Point(10, 10, 7)));
         Assert.Equal(-1, PolygonHelper.IndexOfPoint(square, new Point(5, 5, 0)));
 
-        PolygonHelper.RotateStart2(square, 2);
+        PolygonHelper.RotateStart(square, 2);
         Assert.Equal("10,10 0,10 0,0 10,0", Text(square));
-        PolygonHelper.RotateStart2(square, 4);
+        PolygonHelper.RotateStart(square, 4);
         Assert.Equal("10,10 0,10 0,0 10,0", Text(square));
         List<LabeledPoint> labeled = Points(0, 0, 1, 0, 2, 0).Select(p => new LabeledPoint(p, PartKind.Filler)).ToList();
         PolygonHelper.RotateStart(labeled, 1);
@@ -49,7 +49,7 @@ public class GeometryTests
         PolygonHelper.IntersectPolygons(outline, segments, ref result);
         Assert.Equal(3, result.Count);
         Assert.Equal(new[] { "2..5 StartElement", "5..10 EndElement" }, result.Skip(1).Select(r => TestModel.Range(r) + " " + r.Select(p => p.Kind).Distinct().Single()));
-        Assert.All(result.Skip(1), r => Assert.False(PolygonHelper.IsCounterClockwise2(r)));
+        Assert.All(result.Skip(1), r => Assert.False(PolygonHelper.IsCounterClockwise(r)));
 
         segments.RemoveAt(3);
         Assert.Throws<ArgumentOutOfRangeException>(() => PolygonHelper.IntersectPolygons(outline, segments, ref result));

@@ -379,7 +379,7 @@ namespace QuavoVio
                                 // Rotates the contour so the first point of the 2D sort comes
                                 // first.
                                 firstPointCorrectPosition = PolygonHelper.IndexOfPoint(crossSectionPintsList, sortedCrossSectionPintsList[0]);
-                                PolygonHelper.RotateStart2(crossSectionPintsList, firstPointCorrectPosition);
+                                PolygonHelper.RotateStart(crossSectionPintsList, firstPointCorrectPosition);
 
                                 // Reverse list of points, if the list has the wrong orientation.
                                 if (PolygonHelper.IsCounterClockwise(crossSectionPintsList) == false)
@@ -391,7 +391,7 @@ namespace QuavoVio
                                     // After reversing, the original first point sits at the end
                                     // and is rotated back to the front.
                                     firstPointNewPosition = crossSectionPintsList.Count - 1;
-                                    PolygonHelper.RotateStart2(crossSectionPintsList, firstPointNewPosition);
+                                    PolygonHelper.RotateStart(crossSectionPintsList, firstPointNewPosition);
                                 }
 
                                 // Stored edge lines take priority. Layout by sizes, counts and
@@ -832,7 +832,7 @@ namespace QuavoVio
                 if (!PolygonHelper.IsCounterClockwise(panelContourPointsList))
                 {
                     panelContourPointsList.Reverse();
-                    PolygonHelper.RotateStart2(panelContourPointsList, panelContourPointsList.Count - 1);
+                    PolygonHelper.RotateStart(panelContourPointsList, panelContourPointsList.Count - 1);
                 }
             }
             // Ends the mirrored pass's plane when the loop exits before that pass lays anything.
