@@ -311,7 +311,7 @@ internal class ContourPlateComponent
     }
 
     /// <summary>
-    /// Fixed numeric keys exposed as constants; the values must stay unchanged wherever they are
+    /// Fixed component numbers of the host; the values must stay unchanged wherever they are
     /// used.
     /// </summary>
     public static int FirstKeyValue
@@ -319,12 +319,14 @@ internal class ContourPlateComponent
         get => 90000059;
     }
 
-    public static int SecondKeyValue
+    // Technical-points component, also the extension of its attribute files
+    public static int PointComponentNumber
     {
         get => 90000063;
     }
 
-    public static int ThirdKeyValue
+    // Polygon component
+    public static int PolygonComponentNumber
     {
         get => 90000098;
     }

@@ -19,28 +19,26 @@ internal class ModelFileScanner
     /// </summary>
     public bool GetModelNames(List<string> names)
     {
-        string extension = "." + ContourPlateComponent.SecondKeyValue.ToString();
+        string extension = "." + ContourPlateComponent.PointComponentNumber.ToString();
         bool result = true;
-        List<string> xsList = this.GetSearchDirectories();
+        List<string> directories = this.GetSearchDirectories();
         try
         {
-            for (int i = 0; i < xsList.Count; i++)
+            for (int i = 0; i < directories.Count; i++)
             {
-                DirectoryInfo keynoTypeDirectory = new DirectoryInfo(xsList[i]);
-                if (keynoTypeDirectory.Exists)
+                DirectoryInfo directory = new DirectoryInfo(directories[i]);
+                if (directory.Exists)
                 {
                     // A wildcard with a three-character extension also matches longer extensions,
                     // so each hit is checked again below.
-                    FileInfo[] files = keynoTypeDirectory.GetFiles("*" + extension);
+                    FileInfo[] files = directory.GetFiles("*" + extension);
                     for (int j = 0; j < files.Length; j++)
                     {
                         FileInfo fi = files[j];
-                        bool flag = Path.GetExtension(fi.FullName).EndsWith(extension);
-                        if (flag)
+                        if (Path.GetExtension(fi.FullName).EndsWith(extension))
                         {
                             string file = Path.GetFileNameWithoutExtension(fi.Name);
-                            bool flag2 = !names.Contains(file);
-                            if (flag2)
+                            if (!names.Contains(file))
                             {
                                 names.Add(file);
                             }
@@ -95,22 +93,20 @@ internal class ModelFileScanner
     {
         string text = string.Empty;
         cs_net_lib.Misc.GetTeklaAdvancedOption(optionName, ref text);
-        bool flag = text != string.Empty;
-        if (!flag)
+        if (text == string.Empty)
         {
             return;
         }
-        string[] array = text.Split(new char[]
+        string[] entries = text.Split(new char[]
         {
             ';'
         }, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 0; i < array.Length; i++)
+        for (int i = 0; i < entries.Length; i++)
         {
-            string text3 = array[i].Trim();
-            bool flag2 = text3 == string.Empty || directories.Contains(text3);
-            if (!flag2)
+            string entry = entries[i].Trim();
+            if (entry != string.Empty && !directories.Contains(entry))
             {
-                directories.Add(text3);
+                directories.Add(entry);
             }
         }
     }

@@ -48,8 +48,8 @@ internal class PlateEdgeSegment : LineSegment
     public PlateEdgeSegment(List<PanelGeometry.LabeledPoint> points, int a, int b)
     {
         // Set points
-        Point1 = (Point)points[a];
-        Point2 = (Point)points[b];
+        Point1 = points[a];
+        Point2 = points[b];
 
         // Not visited
         IsMarked = false;

@@ -24,15 +24,15 @@ internal class PointComponentInserter
         {
             polygon.Points.Add(new Tekla.Structures.Geometry3d.Point(item));
         }
-        int num = polygon.Points.Add(new Tekla.Structures.Geometry3d.Point());
+        polygon.Points.Add(new Tekla.Structures.Geometry3d.Point());
         componentInput.AddInputPolygon(polygon);
         componentInput.AddOneInputPosition(new Tekla.Structures.Geometry3d.Point(coord_c0));
         componentInput.AddOneInputPosition(new Tekla.Structures.Geometry3d.Point(coord_c1));
         componentInput.AddOneInputPosition(new Tekla.Structures.Geometry3d.Point(coord_c2));
         componentInput.AddOneInputPosition(new Tekla.Structures.Geometry3d.Point(coord_c3));
         Tekla.Structures.Model.Component component = new Tekla.Structures.Model.Component(componentInput);
-        ((Tekla.Structures.Model.BaseComponent)component).Number = ContourPlateComponent.SecondKeyValue;
-        ((Tekla.Structures.Model.BaseComponent)component).LoadAttributesFromFile(plateComponent.ConfigurationFile);
-        ((Tekla.Structures.Model.ModelObject)component).Insert();
+        component.Number = ContourPlateComponent.PointComponentNumber;
+        component.LoadAttributesFromFile(plateComponent.ConfigurationFile);
+        component.Insert();
     }
 }

@@ -17,16 +17,14 @@ internal class PolygonComponentBuilder
         try
         {
             Tekla.Structures.Model.Solid solid = plateComponent.ContourPlate.GetSolid();
-            Tekla.Structures.Model.Solid solid2 = solid;
-            Tekla.Structures.Geometry3d.Point point = cs_net_lib.Geo.GetCenterPoint3D(
-                solid2.MinimumPoint, 
-                solid2.MaximumPoint);
+            Tekla.Structures.Geometry3d.Point middle = cs_net_lib.Geo.GetCenterPoint3D(
+                solid.MinimumPoint, 
+                solid.MaximumPoint);
             Tekla.Structures.Model.Polygon polygon = new Tekla.Structures.Model.Polygon();
-            int count = points.Count;
-            for (int i = 0; i < count; i++)
+            for (int i = 0; i < points.Count; i++)
             {
-                Tekla.Structures.Geometry3d.Point point2 = 
-                    new Tekla.Structures.Geometry3d.Point((Tekla.Structures.Geometry3d.Point)points[i]);
+                Tekla.Structures.Geometry3d.Point vertex = 
+                    new Tekla.Structures.Geometry3d.Point(points[i]);
                 switch (plateComponent.Offset)
                 {
                     // Top keeps the Z each point already carries, and does not snap it to the
@@ -35,30 +33,30 @@ internal class PolygonComponentBuilder
                         break;
 
                     case ContourPlateComponent.OffsetKind.Bottom:
-                        point2.Z = solid2.MinimumPoint.Z;
+                        vertex.Z = solid.MinimumPoint.Z;
                         break;
 
                     default:
-                        point2.Z = point.Z;
+                        vertex.Z = middle.Z;
                         break;
                 }
-                polygon.Points.Add(point2);
+                polygon.Points.Add(vertex);
             }
             Tekla.Structures.Model.ComponentInput componentInput = 
                 new Tekla.Structures.Model.ComponentInput();
             componentInput.AddInputPolygon(polygon);
             Tekla.Structures.Model.Component component = new 
                 Tekla.Structures.Model.Component(componentInput);
-            ((Tekla.Structures.Model.BaseComponent)component).Number = ContourPlateComponent.ThirdKeyValue;
-            ((Tekla.Structures.Model.BaseComponent)component).LoadAttributesFromFile(
+            component.Number = ContourPlateComponent.PolygonComponentNumber;
+            component.LoadAttributesFromFile(
                 ResourceStrings.GetString(14382));
-            ((Tekla.Structures.Model.BaseComponent)component).SetAttribute(ResourceStrings.GetString(14393), 
+            component.SetAttribute(ResourceStrings.GetString(14393), 
                 0);
-            ((Tekla.Structures.Model.BaseComponent)component).SetAttribute(ResourceStrings.GetString(14398),
+            component.SetAttribute(ResourceStrings.GetString(14398),
                  0);
-            ((Tekla.Structures.Model.BaseComponent)component).SetAttribute(ResourceStrings.GetString(14533), 
+            component.SetAttribute(ResourceStrings.GetString(14533), 
                 1);
-            ((Tekla.Structures.Model.ModelObject)component).Insert();
+            component.Insert();
         }
         catch
         {
@@ -74,29 +72,28 @@ internal class PolygonComponentBuilder
             case ContourPlateComponent.RepresentationType.ContourPlates:
                 {
                     Tekla.Structures.Model.Solid solid = plateComponent.ContourPlate.GetSolid();
-                    Tekla.Structures.Model.Solid solid2 = solid;
-                    Tekla.Structures.Geometry3d.Point point = 
-                        cs_net_lib.Geo.GetCenterPoint3D(solid2.MinimumPoint, 
-                        solid2.MaximumPoint);
+                    Tekla.Structures.Geometry3d.Point middle = 
+                        cs_net_lib.Geo.GetCenterPoint3D(solid.MinimumPoint, 
+                        solid.MaximumPoint);
                     Tekla.Structures.Model.ContourPlate contourPlate = new Tekla.Structures.Model.ContourPlate();
                     switch (plateComponent.PlateDepth)
                     {
                         case ContourPlateComponent.OffsetKind.Top:
-                            ((Tekla.Structures.Model.Part)contourPlate).Position.Depth = 
+                            contourPlate.Position.Depth = 
                                 Tekla.Structures.Model.Position.DepthEnum.FRONT;
                             break;
 
                         case ContourPlateComponent.OffsetKind.Bottom:
-                            ((Tekla.Structures.Model.Part)contourPlate).Position.Depth = 
+                            contourPlate.Position.Depth = 
                                 Tekla.Structures.Model.Position.DepthEnum.BEHIND;
                             break;
 
                         default:
-                            ((Tekla.Structures.Model.Part)contourPlate).Position.Depth = 
+                            contourPlate.Position.Depth = 
                                 Tekla.Structures.Model.Position.DepthEnum.MIDDLE;
                             break;
                     }
-                    ((Tekla.Structures.Model.Part)contourPlate).Position.DepthOffset = 
+                    contourPlate.Position.DepthOffset = 
                         plateComponent.PlateDepthValue;
                     // Reverse works on the caller's list in place, so the caller sees the reversed
                     // order afterwards. Calling this twice on the same list flips the order back.
@@ -112,32 +109,32 @@ internal class PolygonComponentBuilder
                             // here. The polygon and outline helpers instead keep the point's own Z
                             // for Top.
                             case ContourPlateComponent.OffsetKind.Top:
-                                ((Tekla.Structures.Geometry3d.Point)contourPoint).Z = solid2.MaximumPoint.Z;
+                                contourPoint.Z = solid.MaximumPoint.Z;
                                 break;
                             case ContourPlateComponent.OffsetKind.Bottom:
-                                ((Tekla.Structures.Geometry3d.Point)contourPoint).Z = solid2.MinimumPoint.Z;
+                                contourPoint.Z = solid.MinimumPoint.Z;
                                 break;
                             default:
-                                ((Tekla.Structures.Geometry3d.Point)contourPoint).Z = point.Z;
+                                contourPoint.Z = middle.Z;
                                 break;
                         }
                         contourPlate.AddContourPoint(contourPoint);
                     }
-                    ((Tekla.Structures.Model.Part)contourPlate).Profile.ProfileString = ResourceStrings.GetString(14539) + 
+                    contourPlate.Profile.ProfileString = ResourceStrings.GetString(14539) + 
                         System.Convert.ToInt32(plateComponent.PlateWidth).ToString();
-                    ((Tekla.Structures.Model.Part)contourPlate).Material.MaterialString =
+                    contourPlate.Material.MaterialString =
                          plateComponent.PlateMaterial;
-                    ((Tekla.Structures.Model.Part)contourPlate).PartNumber.Prefix = 
+                    contourPlate.PartNumber.Prefix = 
                         plateComponent.PlatePrefix;
-                    ((Tekla.Structures.Model.Part)contourPlate).PartNumber.StartNumber = 
+                    contourPlate.PartNumber.StartNumber = 
                         plateComponent.PlateStartNumber;
-                    ((Tekla.Structures.Model.Part)contourPlate).AssemblyNumber.Prefix = 
+                    contourPlate.AssemblyNumber.Prefix = 
                         plateComponent.AssemblyPrefix;
-                    ((Tekla.Structures.Model.Part)contourPlate).AssemblyNumber.StartNumber = 
+                    contourPlate.AssemblyNumber.StartNumber = 
                         plateComponent.AssemblyStartNumber;
-                    ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                    contourPlate.Class = 
                         plateComponent.PlateClass.ToString();
-                    ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateName;
+                    contourPlate.Name = plateComponent.PlateName;
                     // Defaults that apply when the first point is neither EndElement, StartElement, Filler nor
                     // ContourSegment. Those four kinds overwrite the class, the name and this value in the
                     // branches below.
@@ -148,35 +145,35 @@ internal class PolygonComponentBuilder
                     // points[0] would throw here instead.
                     if (points[0].Kind == PanelGeometry.PartKind.EndElement || points[0].Kind == PanelGeometry.PartKind.StartElement)
                     {
-                        ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                        contourPlate.Class = 
                             plateComponent.PlateEndClass.ToString();
-                        ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateEndName;
+                        contourPlate.Name = plateComponent.PlateEndName;
                         value = plateComponent.PlateEndComment;
                     }
                     else if (points[0].Kind == PanelGeometry.PartKind.Filler)
                     {
-                        ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                        contourPlate.Class = 
                             plateComponent.PlateRestClass.ToString();
-                        ((Tekla.Structures.Model.Part)contourPlate).Name = plateComponent.PlateRestName;
+                        contourPlate.Name = plateComponent.PlateRestName;
                         value = plateComponent.PlateRestComment;
                     }
                     else if (points[0].Kind == PanelGeometry.PartKind.ContourSegment)
                     {
-                        ((Tekla.Structures.Model.Part)contourPlate).Class = 
+                        contourPlate.Class = 
                             points[0].Comment;
-                        ((Tekla.Structures.Model.Part)contourPlate).Name = 
+                        contourPlate.Name = 
                             points[0].Label;
                         // For ContourSegment points the point's own Comment, Label and Code fields become
                         // the class, the name and the user property, instead of the component
                         // settings.
                         value = points[0].Code;
                     }
-                    ((Tekla.Structures.Model.ModelObject)contourPlate).SetLabel(string.Format(
+                    contourPlate.SetLabel(string.Format(
                         ResourceStrings.GetString(14540), index));
                     // The join, the assembly naming and the user property are only applied once
                     // the plate exists in the model. If Insert fails, nothing further happens and
                     // the method returns silently.
-                    if (((Tekla.Structures.Model.ModelObject)contourPlate).Insert())
+                    if (contourPlate.Insert())
                     {
                         switch (plateComponent.PlateJoin)
                         {
@@ -185,11 +182,11 @@ internal class PolygonComponentBuilder
                                     Tekla.Structures.Model.Weld weld = 
                                         new Tekla.Structures.Model.Weld();
                                     weld.MainObject = 
-                                        (Tekla.Structures.Model.ModelObject)plateComponent.ContourPlate;
+                                        plateComponent.ContourPlate;
                                     weld.SecondaryObject = 
-                                        (Tekla.Structures.Model.ModelObject)contourPlate;
+                                        contourPlate;
                                     weld.TypeAbove = Tekla.Structures.Model.BaseWeld.WeldTypeEnum.WELD_TYPE_SQUARE_GROOVE_SQUARE_BUTT;
-                                    ((Tekla.Structures.Model.ModelObject)weld).Insert();
+                                    weld.Insert();
                                     break;
                                 }
                             // Adds the new plate to the assembly of the panel's plate, so both end
@@ -198,20 +195,20 @@ internal class PolygonComponentBuilder
                                 {
                                     Tekla.Structures.Model.Assembly parentAssembly = 
                                         plateComponent.ContourPlate.GetAssembly();
-                                    ((Tekla.Structures.Model.Assembly)parentAssembly).Add(
-                                        (Tekla.Structures.Model.IAssemblable)contourPlate);
-                                    ((Tekla.Structures.Model.Assembly)parentAssembly).Modify();
+                                    parentAssembly.Add(
+                                        contourPlate);
+                                    parentAssembly.Modify();
                                     break;
                                 }
                             // Any join type other than Weld or Assembly removes the new plate from
                             // the panel plate's assembly and leaves it on its own.
                             default:
                                 {
-                                    Tekla.Structures.Model.Assembly assembly2 = 
+                                    Tekla.Structures.Model.Assembly ownAssembly = 
                                         plateComponent.ContourPlate.GetAssembly();
-                                    ((Tekla.Structures.Model.Assembly)assembly2).Remove(
-                                        (Tekla.Structures.Model.ModelObject)contourPlate);
-                                    ((Tekla.Structures.Model.Assembly)assembly2).Modify();
+                                    ownAssembly.Remove(
+                                        contourPlate);
+                                    ownAssembly.Modify();
                                     break;
                                 }
                         }
@@ -224,11 +221,11 @@ internal class PolygonComponentBuilder
                         assembly.AssemblyNumber.StartNumber = plateComponent.AssemblyStartNumber;
                         assembly.AssemblyNumber.Prefix = 
                             plateComponent.AssemblyPrefix;
-                        ((Tekla.Structures.Model.ModelObject)assembly).Modify();
+                        assembly.Modify();
                         
-                        ((Tekla.Structures.Model.ModelObject)contourPlate).SetUserProperty(ResourceStrings.GetString(14577), 
+                        contourPlate.SetUserProperty(ResourceStrings.GetString(14577), 
                             value);
-                        ((Tekla.Structures.Model.ModelObject)contourPlate).Modify();
+                        contourPlate.Modify();
                     }
 
                 break;
@@ -243,37 +240,36 @@ internal class PolygonComponentBuilder
     public void DrawProfileOutline(System.Collections.Generic.List<PanelGeometry.LabeledPoint> points)
     {
         Tekla.Structures.Model.Solid solid = plateComponent.ContourPlate.GetSolid();
-        Tekla.Structures.Model.Solid solid2 = solid;
-        Tekla.Structures.Geometry3d.Point point = 
+        Tekla.Structures.Geometry3d.Point middle = 
             cs_net_lib.Geo.GetCenterPoint3D(
-                solid2.MinimumPoint, 
-            solid2.MaximumPoint);
+                solid.MinimumPoint, 
+            solid.MaximumPoint);
         for (int i = 0; i < points.Count; i++)
         {
-            int num = i + 1;
+            int next = i + 1;
             // Wraps the index so the last segment connects back to point 0.
-            if (num >= points.Count)
+            if (next >= points.Count)
             {
-                num = 0;
+                next = 0;
             }
-            Tekla.Structures.Geometry3d.Point point2 = 
+            Tekla.Structures.Geometry3d.Point start = 
                 new Tekla.Structures.Geometry3d.Point(points[i]);
-            Tekla.Structures.Geometry3d.Point point3 = 
-                new Tekla.Structures.Geometry3d.Point(points[num]);
+            Tekla.Structures.Geometry3d.Point end = 
+                new Tekla.Structures.Geometry3d.Point(points[next]);
             switch (plateComponent.Offset)
             {
                 case ContourPlateComponent.OffsetKind.Bottom:
-                    point2.Z = solid2.MinimumPoint.Z;
-                    point3.Z = solid2.MinimumPoint.Z;
+                    start.Z = solid.MinimumPoint.Z;
+                    end.Z = solid.MinimumPoint.Z;
                     break;
                 case ContourPlateComponent.OffsetKind.Top:
                     break;
                 default:
-                    point2.Z = point.Z;
-                    point3.Z = point.Z;
+                    start.Z = middle.Z;
+                    end.Z = middle.Z;
                     break;
             }
-            cs_net_lib.UI.DrawLine(point2, point3);
+            cs_net_lib.UI.DrawLine(start, end);
         }
     }
 }
