@@ -9,7 +9,7 @@ using QuavoVio;
 using Tekla.Structures.Dialog;
 using Xunit;
 
-/// <summary>Jobs 8 and 10: the plug-in's dialog and the message dialog, shown under Xvfb.</summary>
+/// <summary>The plug-in's dialog and the message dialog, shown under Xvfb.</summary>
 public class DialogTests : IDisposable
 {
     private readonly QuavoVioForm form;

@@ -8,7 +8,7 @@ using Xunit;
 using LabeledPoint = PanelGeometry.LabeledPoint;
 using PartKind = PanelGeometry.PartKind;
 
-/// <summary>The geometry that the layout jobs rest on: PolygonHelper, SetPlane and PolygonOperation.</summary>
+/// <summary>The geometry that the layout rests on: PolygonHelper, SetPlane and PolygonOperation.</summary>
 public class GeometryTests
 {
     private static List<Point> Points(params double[] xy) =>

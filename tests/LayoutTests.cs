@@ -4,7 +4,7 @@ using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using Xunit;
 
-/// <summary>Jobs 4 to 7, run behind the licence check through the plug-in's Hub and its private Run().</summary>
+/// <summary>The layout, its representation and the technical points, run behind the licence check through the plug-in's Hub and its private Run().</summary>
 public class LayoutTests
 {
     private static readonly Point First = new Point(0, 0, 0), Second = new Point(6000, 0, 0);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Xunit;
 
-/// <summary>Job 9: the attribute files of component 90000063 found in the model's Inp folder, then in the XS_ folders.</summary>
+/// <summary>The attribute files of component 90000063 found in the model's Inp folder, then in the XS_ folders.</summary>
 public class ModelFileScannerTests : IDisposable
 {
     public static readonly string Root = Path.Combine(Path.GetTempPath(), "quavovio-tests");

@@ -8,7 +8,7 @@ using Tekla.Structures.Model;
 using Tekla.Structures.Plugins;
 using Xunit;
 
-/// <summary>Jobs 1 and 2: the plug-in's input and its run as the host calls them.</summary>
+/// <summary>The plug-in's input and its run as the host calls them.</summary>
 public class PluginTests
 {
     private static List<PluginBase.InputDefinition> DefineInput(string picks)

@@ -6,7 +6,7 @@ using Tekla.Structures.Model;
 using Tekla.Structures.Plugins;
 using Xunit;
 
-/// <summary>Job 3: the plug-in's settings as ContourPlateComponent maps them and fills in the unset ones.</summary>
+/// <summary>The plug-in's settings as ContourPlateComponent maps them and fills in the unset ones.</summary>
 public class SettingsTests
 {
     private static ContourPlateComponent Hub(params (string, object)[] settings)

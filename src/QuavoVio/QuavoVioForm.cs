@@ -199,32 +199,32 @@ namespace QuavoVio
 		
 		void CB_ExtendHeightCheckedChanged(object sender, EventArgs e)
 		{
-			bool b001b;
+			bool heightExtended;
 			if(CMB_ExtendHeight.SelectedIndex == 1 || CMB_ExtendHeight.SelectedIndex == 2)
 			{
-				b001b = true;
+				heightExtended = true;
 			}
 			else
 			{
-				b001b = false;
+				heightExtended = false;
 			}
 			
-			pbACT.Visible = b001b;
+			pbACT.Visible = heightExtended;
 			PB_ExtendHeightOption1.Visible = CMB_ExtendHeight.SelectedIndex == 1;
 			PB_ExtendHeightOption2.Visible = CMB_ExtendHeight.SelectedIndex == 2;
 			
-			UD_ToeAngle.Visible = b001b;
-			CB_ToeAngle.Visible = b001b;
-			UD_PanelLength.Visible = b001b;
-			CB_PanelForceLength.Visible = b001b;
+			UD_ToeAngle.Visible = heightExtended;
+			CB_ToeAngle.Visible = heightExtended;
+			UD_PanelLength.Visible = heightExtended;
+			CB_PanelForceLength.Visible = heightExtended;
 			
 			UD_ExtraLength.Visible = CMB_ExtendHeight.SelectedIndex != 1;
 			CB_ExtraLength.Visible = CMB_ExtendHeight.SelectedIndex != 1;
 			
-			CMB_BottomPlateEnd.Enabled = !b001b && CMB_BottomPlate.SelectedIndex == 0;
-			CB_BottomPlateEnd.Enabled = !b001b && CMB_BottomPlate.SelectedIndex == 0;
+			CMB_BottomPlateEnd.Enabled = !heightExtended && CMB_BottomPlate.SelectedIndex == 0;
+			CB_BottomPlateEnd.Enabled = !heightExtended && CMB_BottomPlate.SelectedIndex == 0;
 			
-			if(b001b == true)
+			if(heightExtended)
 			{
 				TXT_ElementCounter.Location = new Point(127,361);
 				CB_ElementCounter.Location = new Point(107,364);
@@ -244,16 +244,16 @@ namespace QuavoVio
 		
 		bool FindControlList(Control pControl, List<Control> pList)
 		{
-			bool b001b = false;
-			foreach(Control cnt001b in pList)
+			bool found = false;
+			foreach(Control listed in pList)
 			{
-				if (cnt001b.Name == pControl.Name) 
+				if (listed.Name == pControl.Name) 
 				{
-					b001b = true;
+					found = true;
 					break;
 				}
 			}
-			return b001b;
+			return found;
 		}
 		
 		
@@ -306,12 +306,12 @@ namespace QuavoVio
 			List<Control> tControlList =  new List<Control>();
 			tControlList.AddRange(pList);
 			
-			foreach (Control Control_Enumerated in pControls)
+			foreach (Control control in pControls)
 			{
-				if(!FindControlList(Control_Enumerated, tControlList))
-					if(Control_Enumerated.GetType() != typeof(Label))
-						if(Control_Enumerated.GetType() != typeof(PictureBox))
-							Control_Enumerated.Enabled = pEnable;
+				if(!FindControlList(control, tControlList))
+					if(control.GetType() != typeof(Label))
+						if(control.GetType() != typeof(PictureBox))
+							control.Enabled = pEnable;
 			}
 		}
 		
@@ -327,18 +327,18 @@ namespace QuavoVio
 		
 		void CMB_BottomPlateSelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool b001b;
+			bool heightExtended;
 			if(CMB_ExtendHeight.SelectedIndex == 1 || CMB_ExtendHeight.SelectedIndex == 2)
 			{
-				b001b = true;
+				heightExtended = true;
 			}
 			else
 			{
-				b001b = false;
+				heightExtended = false;
 			}
 			
-			CMB_BottomPlateEnd.Enabled = !b001b && CMB_BottomPlate.SelectedIndex == 0;
-			CB_BottomPlateEnd.Enabled = !b001b && CMB_BottomPlate.SelectedIndex == 0;
+			CMB_BottomPlateEnd.Enabled = !heightExtended && CMB_BottomPlate.SelectedIndex == 0;
+			CB_BottomPlateEnd.Enabled = !heightExtended && CMB_BottomPlate.SelectedIndex == 0;
 		}
 		
 		void CMB_GapCrossingSelectedIndexChanged(object sender, EventArgs e)

@@ -16,11 +16,9 @@ namespace QuavoVio.Properties
         {
             get
             {
-                bool flag = object.ReferenceEquals(Resources.resourceMan, null);
-                if (flag)
+                if (object.ReferenceEquals(Resources.resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("QuavoVio.Properties.Resources", typeof(Resources).Assembly);
-                    Resources.resourceMan = resourceManager;
+                    Resources.resourceMan = new global::System.Resources.ResourceManager("QuavoVio.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return Resources.resourceMan;
             }
