@@ -81,8 +81,7 @@ namespace QuavoVio
 
         public override bool Run(List<InputDefinition> input)
         {
-            Cursor defaultCursor = Cursors.WaitCursor;
-            Cursor.Current = defaultCursor;
+            Cursor.Current = Cursors.WaitCursor;
             try
             {
                 Security security = Security.GetInstance();
@@ -125,9 +124,9 @@ namespace QuavoVio
         /// still above zero. Example: length 600 with count 0 gives false, and the caller falls
         /// through to the next element size.
         /// </summary>
-        private bool AreWeNeedToModifyCurrentOverhangDirection(double length, int? direction)
+        private bool CanPlaceElement(double length, int? count)
         {
-            return Compare.GT(length, 0) && (!direction.HasValue || direction > 0);
+            return Compare.GT(length, 0) && (!count.HasValue || count > 0);
         }
 
         /// <summary>
@@ -136,10 +135,10 @@ namespace QuavoVio
         /// worked out in SetCrossSectionDimensions) instead of overhangLeft. It then clears the
         /// flag, so that replacement happens only once.
         /// </summary>
-        private int IntersectionControl(double overhangLeft, ref int? overhangLeftDir, List<LabeledPoint> panelPointsList, Point p1, Point bottomLeft, PartKind partKind, ref bool normalOverhangSideLeft, double baseThickness)
+        private int CalculateNewEndPosition(double overhangLeft, ref int? count, List<LabeledPoint> panelPointsList, Point p1, Point bottomLeft, PartKind partKind, ref bool normalOverhangSideLeft, double baseThickness)
         {
             int returnValue = 0;
-            if (AreWeNeedToModifyCurrentOverhangDirection(overhangLeft, overhangLeftDir))
+            if (CanPlaceElement(overhangLeft, count))
             {
                 returnValue = 1;
                 if (normalOverhangSideLeft)
@@ -151,9 +150,9 @@ namespace QuavoVio
                 {
                     bottomLeft.X -= overhangLeft;
                 }
-                if (overhangLeftDir.HasValue)
+                if (count.HasValue)
                 {
-                    overhangLeftDir -= 1;
+                    count -= 1;
                 }
                 if (Compare.GT(bottomLeft.X, p1.X))
                 {
@@ -292,12 +291,12 @@ namespace QuavoVio
                         Point beamControlPointX2, beamControlPointX1;
 
                         middleOfTheBeam = Geo.GetCenterPoint3D(solid.MinimumPoint, solid.MaximumPoint);
-                        facingEyeBtm = new Point(0, 1000, middleOfTheBeam.Z);
+                        facingEyeBtm = new Point(0, mm, middleOfTheBeam.Z);
                         beamControlPointX2 = new Point(0, 0, middleOfTheBeam.Z);
-                        beamControlPointX1 = new Point(1000, 0, middleOfTheBeam.Z);
+                        beamControlPointX1 = new Point(mm, 0, middleOfTheBeam.Z);
 
-                        List<Point> crossSectionPintsList;
-                        crossSectionPintsList = Intersect.IntersectAllFaces(solid, facingEyeBtm, beamControlPointX2, beamControlPointX1)
+                        List<Point> crossSectionPointsList;
+                        crossSectionPointsList = Intersect.IntersectAllFaces(solid, facingEyeBtm, beamControlPointX2, beamControlPointX1)
                             .Cast<ArrayList>().ToArray()[0].Cast<Point>().ToList<Point>();
 
                         List<List<Point>> casPartFaceList;
@@ -340,23 +339,23 @@ namespace QuavoVio
 
                         if (bottomLegFaceList.Count > 0)
                         {
-                            crossSectionPintsList = bottomLegFaceList;
+                            crossSectionPointsList = bottomLegFaceList;
                         }
 
                         // To make sure that Z value is 0, not 1.74332872643e-16
-                        foreach (Point point in crossSectionPintsList)
+                        foreach (Point point in crossSectionPointsList)
                             point.Z = 0;
 
-                        List<Point> sortedCrossSectionPintsList;
-                        sortedCrossSectionPintsList = new List<Point>(crossSectionPintsList.Count);
-                        sortedCrossSectionPintsList.AddRange(crossSectionPintsList);
-                        sortedCrossSectionPintsList.Sort(SortPointsList);
+                        List<Point> sortedCrossSectionPointsList;
+                        sortedCrossSectionPointsList = new List<Point>(crossSectionPointsList.Count);
+                        sortedCrossSectionPointsList.AddRange(crossSectionPointsList);
+                        sortedCrossSectionPointsList.Sort(SortPointsList);
                         SetPlane setPlaneModelFinalModification;
                         setPlaneModelFinalModification = new SetPlane(Hub.Model);
 
                         Point firstPointForBeginPoint;
-                        firstPointForBeginPoint = new Point(sortedCrossSectionPintsList[0].X, 0, 0);
-                        foreach (Point point in crossSectionPintsList)
+                        firstPointForBeginPoint = new Point(sortedCrossSectionPointsList[0].X, 0, 0);
+                        foreach (Point point in crossSectionPointsList)
                         {
                             setPlaneModelFinalModification.AddPoints(new Point[] { point });
                         }
@@ -370,39 +369,39 @@ namespace QuavoVio
                             try
                             {
                                 // Sorted list of points
-                                sortedCrossSectionPintsList.Clear();
-                                sortedCrossSectionPintsList.AddRange(crossSectionPintsList);
-                                Geo.SortPoints2D(sortedCrossSectionPintsList, new Point(0, 0, 0));
+                                sortedCrossSectionPointsList.Clear();
+                                sortedCrossSectionPointsList.AddRange(crossSectionPointsList);
+                                Geo.SortPoints2D(sortedCrossSectionPointsList, new Point(0, 0, 0));
 
-                                // Reorder "crossSectionPintsList", so the first sorted point falls to first place.
+                                // Reorder "crossSectionPointsList", so the first sorted point falls to first place.
                                 int firstPointCorrectPosition;
                                 // Rotates the contour so the first point of the 2D sort comes
                                 // first.
-                                firstPointCorrectPosition = PolygonHelper.IndexOfPoint(crossSectionPintsList, sortedCrossSectionPintsList[0]);
-                                PolygonHelper.RotateStart(crossSectionPintsList, firstPointCorrectPosition);
+                                firstPointCorrectPosition = PolygonHelper.IndexOfPoint(crossSectionPointsList, sortedCrossSectionPointsList[0]);
+                                PolygonHelper.RotateStart(crossSectionPointsList, firstPointCorrectPosition);
 
                                 // Reverse list of points, if the list has the wrong orientation.
-                                if (PolygonHelper.IsCounterClockwise(crossSectionPintsList) == false)
+                                if (PolygonHelper.IsCounterClockwise(crossSectionPointsList) == false)
                                 {
-                                    crossSectionPintsList.Reverse();
+                                    crossSectionPointsList.Reverse();
 
                                     // Move the first point back to first place.
                                     int firstPointNewPosition;
                                     // After reversing, the original first point sits at the end
                                     // and is rotated back to the front.
-                                    firstPointNewPosition = crossSectionPintsList.Count - 1;
-                                    PolygonHelper.RotateStart(crossSectionPintsList, firstPointNewPosition);
+                                    firstPointNewPosition = crossSectionPointsList.Count - 1;
+                                    PolygonHelper.RotateStart(crossSectionPointsList, firstPointNewPosition);
                                 }
 
                                 // Stored edge lines take priority. Layout by sizes, counts and
                                 // offsets is used only when there are none.
                                 if (Hub.HasPoints)
                                 {
-                                    SegmentPanelByEdgeLines(crossSectionPintsList);
+                                    SegmentPanelByEdgeLines(crossSectionPointsList);
                                 }
                                 else
                                 {
-                                    ApplyBottomOffsetToWholePanel(crossSectionPintsList);
+                                    ApplyBottomOffsetToWholePanel(crossSectionPointsList);
                                 }
                             }
                             catch (Exception exception)
@@ -508,18 +507,18 @@ namespace QuavoVio
         /// count. Example: p0.X 0, toShift 600, ElemOffset 10 and topLeft.X 3000 add a point at 600
         /// tagged partKind and a filler point at 610.
         /// </summary>
-        private int CalculateNewPosition(double toShift, ref int? overhangedDirectionUda, List<LabeledPoint> panelPointsList, Point p0, Point topLeft, PartKind partKind)
+        private int CalculateNewPosition(double toShift, ref int? count, List<LabeledPoint> panelPointsList, Point p0, Point topLeft, PartKind partKind)
         {
             int returnValue;
 
             returnValue = 0;
-            if (AreWeNeedToModifyCurrentOverhangDirection(toShift, overhangedDirectionUda))
+            if (CanPlaceElement(toShift, count))
             {
                 returnValue = 1;
                 p0.X += toShift;
-                if (overhangedDirectionUda.HasValue)
+                if (count.HasValue)
                 {
-                    overhangedDirectionUda -= 1;
+                    count -= 1;
                 }
                 if (Compare.GT(topLeft.X, p0.X))
                 {
@@ -542,14 +541,14 @@ namespace QuavoVio
         /// those, it takes the edge whose midpoint is nearest the X axis (smallest |Y|). The index
         /// is -1 when no edge is marked.
         /// </summary>
-        private void AttachAssemblyLinesTypeToContactPoints(List<List<LabeledPoint>> crossSectionPintsList, List<Point> panelContourPointsList)
+        private void AttachAssemblyLinesTypeToContactPoints(List<List<LabeledPoint>> crossSectionPointsList, List<Point> panelContourPointsList)
         {
             // Attach contact points in contourPoints
-            foreach (List<LabeledPoint> pointsList in crossSectionPintsList)
+            foreach (List<LabeledPoint> pointsList in crossSectionPointsList)
             {
                 // Segments of the panel contour
-                List<PlateEdgeSegment> pointsWithUdaList;
-                pointsWithUdaList = new List<PlateEdgeSegment>();
+                List<PlateEdgeSegment> edgeSegments;
+                edgeSegments = new List<PlateEdgeSegment>();
 
                 double distanceControlValue;
                 int overhangLineIndex, pointIndex;
@@ -558,11 +557,11 @@ namespace QuavoVio
                 {
                     // The modulo closes the polygon, so the last segment runs from the last point
                     // back to the first.
-                    pointsWithUdaList.Add(new PlateEdgeSegment(pointsList, pointIndex, (pointIndex + 1) % pointsList.Count));
+                    edgeSegments.Add(new PlateEdgeSegment(pointsList, pointIndex, (pointIndex + 1) % pointsList.Count));
                     ++pointIndex;
                 }
 
-                foreach (PlateEdgeSegment point in pointsWithUdaList)
+                foreach (PlateEdgeSegment point in edgeSegments)
                 {
                     for (int i = 0; i < panelContourPointsList.Count; i++)
                     {
@@ -578,7 +577,7 @@ namespace QuavoVio
                 distanceControlValue = double.MaxValue;
                 overhangLineIndex = -1;
                 pointIndex = 0;
-                foreach (PlateEdgeSegment point in pointsWithUdaList)
+                foreach (PlateEdgeSegment point in edgeSegments)
                 {
                     double distance = Math.Abs(point.CenterPoint.Y);
                     if (point.IsMarked && Compare.GT(distanceControlValue, distance))
@@ -617,12 +616,12 @@ namespace QuavoVio
             Point maxPanelPoint, minPanelPoint;
             maxPanelPoint = new Point(maxX, maxY, 0);
             minPanelPoint = new Point(minX, minY, 0);
-            List<Point> crossSectionPintsList;
-            crossSectionPintsList = new List<Point>();
-            crossSectionPintsList.Add(maxPanelPoint);
-            crossSectionPintsList.Add(minPanelPoint);
-            SetCrossSectionDimensions(crossSectionPintsList, ref firstEndElementSize);
-            return crossSectionPintsList;
+            List<Point> crossSectionPointsList;
+            crossSectionPointsList = new List<Point>();
+            crossSectionPointsList.Add(maxPanelPoint);
+            crossSectionPointsList.Add(minPanelPoint);
+            SetCrossSectionDimensions(crossSectionPointsList, ref firstEndElementSize);
+            return crossSectionPointsList;
         }
 
         /// <summary>
@@ -678,8 +677,8 @@ namespace QuavoVio
             // two lines.
             foreach (var assemblyLine in Hub.EdgePoints)
             {
-                List<List<Point>> allFcrossSectionPintsList;
-                allFcrossSectionPintsList = new List<List<Point>>();
+                List<List<Point>> allFcrossSectionPointsList;
+                allFcrossSectionPointsList = new List<List<Point>>();
 
                 foreach (List<Point> orgPanelContourPointsList in SegmentPlateContour(panelContourPointsList,
                     assemblyLine.Item1,
@@ -688,21 +687,21 @@ namespace QuavoVio
                     checkForTheLowestPoint,
                     zpoint))
                 {
-                    allFcrossSectionPintsList.AddRange(SegmentPlateContour(orgPanelContourPointsList,
+                    allFcrossSectionPointsList.AddRange(SegmentPlateContour(orgPanelContourPointsList,
                         assemblyLine.Item2,
                         assemblyLine.Item1,
                         checkForTheHighestPoint,
                         checkForTheLowestPoint,
                         zpoint));
 
-                    SortCoordinatesByDoublePrecision(allFcrossSectionPintsList);
-                    EliminateDuplicates(allFcrossSectionPintsList);
+                    SortCoordinatesByDoublePrecision(allFcrossSectionPointsList);
+                    EliminateDuplicates(allFcrossSectionPointsList);
                 }
 
-                foreach (List<Point> fcrossSectionPintsList in allFcrossSectionPintsList)
+                foreach (List<Point> fcrossSectionPointsList in allFcrossSectionPointsList)
                 {
                     List<LabeledPoint> panelPoints = new List<LabeledPoint>();
-                    fcrossSectionPintsList.ForEach(value => panelPoints.Add(
+                    fcrossSectionPointsList.ForEach(value => panelPoints.Add(
                         new LabeledPoint(value, PartKind.ContourSegment, assemblyLine.Item3, assemblyLine.Item4, assemblyLine.Item5)));
                     pointsToPanelCrossSection.Add(panelPoints);
                 }
@@ -717,12 +716,12 @@ namespace QuavoVio
         private void ApplyBottomOffsetToWholePanel(List<Point> panelContourPointsList)
         {
             double firstEndElementSize = 0;
-            List<Point> crossSectionPintsList = CalculatePanelContourPointsForCrossSection(panelContourPointsList, ref firstEndElementSize);
+            List<Point> crossSectionPointsList = CalculatePanelContourPointsForCrossSection(panelContourPointsList, ref firstEndElementSize);
 
             // Layout runs from the min X corner to the max X corner. Positive start and end
             // offsets pull both ends inwards.
-            Point startPoint = new Point(crossSectionPintsList[1]);
-            Point endPoint = new Point(crossSectionPintsList[0]);
+            Point startPoint = new Point(crossSectionPointsList[1]);
+            Point endPoint = new Point(crossSectionPointsList[0]);
             if (Compare.GT(Hub.StartOffset, 0))
                 startPoint.X += Hub.StartOffset;
             if (Compare.GT(Hub.EndOffset, 0))
@@ -746,10 +745,10 @@ namespace QuavoVio
                 // In a mirrored layout laid out by elements, one end element is taken off the
                 // count before the first pass. If the plain end size is not usable, the count
                 // comes off the after-end count instead. firstEndElement is cleared so the
-                // thickness substitution in IntersectionControl does not happen here.
-                if (crossSectionPintsList.Count == 2 && firstEndElement && Hub.MirrorLayout != MirrorMode.Off)
+                // thickness substitution in CalculateNewEndPosition does not happen here.
+                if (crossSectionPointsList.Count == 2 && firstEndElement && Hub.MirrorLayout != MirrorMode.Off)
                 {
-                    if (AreWeNeedToModifyCurrentOverhangDirection(Hub.ElemEndSize, endCount) && endCount.HasValue)
+                    if (CanPlaceElement(Hub.ElemEndSize, endCount) && endCount.HasValue)
                         endCount -= 1;
                     else if (endAfCount.HasValue)
                         endAfCount -= 1;
@@ -766,9 +765,9 @@ namespace QuavoVio
                     if (startResult == 0)
                         startResult = CalculateNewPosition(Hub.ElemStartAfSize, ref startAfCount, panelPointsList, startPoint, endPoint, PartKind.StartAfElement);
 
-                    int endResult = IntersectionControl(Hub.ElemEndSize, ref endCount, panelEndPointsList, startPoint, endPoint, PartKind.EndElement, ref firstEndElement, firstEndElementSize);
+                    int endResult = CalculateNewEndPosition(Hub.ElemEndSize, ref endCount, panelEndPointsList, startPoint, endPoint, PartKind.EndElement, ref firstEndElement, firstEndElementSize);
                     if (endResult == 0)
-                        endResult = IntersectionControl(Hub.ElemEndAfSize, ref endAfCount, panelEndPointsList, startPoint, endPoint, PartKind.EndAfElement, ref firstEndElement, firstEndElementSize);
+                        endResult = CalculateNewEndPosition(Hub.ElemEndAfSize, ref endAfCount, panelEndPointsList, startPoint, endPoint, PartKind.EndAfElement, ref firstEndElement, firstEndElementSize);
 
                     if (startResult != 1 && endResult != 1)
                         break;
@@ -781,8 +780,8 @@ namespace QuavoVio
 
                 // Hidden points sit 1000 above the top and 1000 below the bottom of the bounds, so
                 // each vertical line cuts fully through the contour.
-                double topY = crossSectionPintsList[0].Y + 1000;
-                double bottomY = crossSectionPintsList[1].Y - 1000;
+                double topY = crossSectionPointsList[0].Y + mm;
+                double bottomY = crossSectionPointsList[1].Y - mm;
                 List<LabeledPoint> panelHiddenPointsList = new List<LabeledPoint>();
                 for (int counter = 0; counter < panelPointsList.Count; counter++)
                 {
@@ -798,25 +797,25 @@ namespace QuavoVio
 
                 // Only a list of 3 points (mirror mode) gets a second pass. Otherwise the loop
                 // ends after one panel set.
-                if (crossSectionPintsList.Count != 3)
+                if (crossSectionPointsList.Count != 3)
                 {
                     setPlaneModel.End();
                     break;
                 }
 
                 // Second pass for the mirrored part
-                crossSectionPintsList.RemoveAt(1);
-                startPoint = new Point(crossSectionPintsList[1]);
-                endPoint = new Point(crossSectionPintsList[0]);
+                crossSectionPointsList.RemoveAt(1);
+                startPoint = new Point(crossSectionPointsList[1]);
+                endPoint = new Point(crossSectionPointsList[0]);
                 setPlaneModel.AddList(panelContourPointsList);
-                setPlaneModel.AddPoints(new Point[] { startPoint, endPoint, crossSectionPintsList[0], crossSectionPintsList[1] });
+                setPlaneModel.AddPoints(new Point[] { startPoint, endPoint, crossSectionPointsList[0], crossSectionPointsList[1] });
                 setPlaneModel.Begin(new Point(0, 0, 0), new Vector(-1, 0, 0), new Vector(0, -1, 0));
 
-                Point firstPoint = crossSectionPintsList[0];
-                Point secondPoint = crossSectionPintsList[1];
+                Point firstPoint = crossSectionPointsList[0];
+                Point secondPoint = crossSectionPointsList[1];
                 Compare.Swap<Point>(ref firstPoint, ref secondPoint);
-                crossSectionPintsList[0] = firstPoint;
-                crossSectionPintsList[1] = secondPoint;
+                crossSectionPointsList[0] = firstPoint;
+                crossSectionPointsList[1] = secondPoint;
 
                 // On the mirrored pass, the end is pulled in by one element gap when laying out by
                 // elements.
@@ -911,10 +910,10 @@ namespace QuavoVio
         /// toTopLeft is 300 and overhangTop is 300. At point.X 4000, overhangTop is 300, half the
         /// size.
         /// </summary>
-        private bool ApplyPoints(Point point, ref double overhangTop, double baseThickness, int? overhangTopDir)
+        private bool ApplyPoints(Point point, ref double overhangTop, double baseThickness, int? count)
         {
             bool clipThickness = false;
-            while (Compare.GT(baseThickness, 0) && AreWeNeedToModifyCurrentOverhangDirection(baseThickness, overhangTopDir))
+            while (Compare.GT(baseThickness, 0) && CanPlaceElement(baseThickness, count))
             {
                 clipThickness = true;
                 if (Compare.LT(Hub.EndPoint.X + baseThickness / 2.0, point.X))
@@ -940,18 +939,18 @@ namespace QuavoVio
         /// ApplyBottomOffsetToWholePanel treats a count of 3 as the signal to run a second,
         /// mirrored pass.
         /// </summary>
-        private void SetCrossSectionDimensions(List<Point> crossSectionPintsList, ref double firstEndElementSize)
+        private void SetCrossSectionDimensions(List<Point> crossSectionPointsList, ref double firstEndElementSize)
         {
             Point maxPoint;
-            maxPoint = crossSectionPintsList[0];
+            maxPoint = crossSectionPointsList[0];
 
             Point minPoint;
-            minPoint = crossSectionPintsList[1];
+            minPoint = crossSectionPointsList[1];
 
             if (Hub.MirrorLayout != MirrorMode.Off)
             {
-                crossSectionPintsList.Add(new Point(minPoint));
-                crossSectionPintsList[2].X = maxPoint.X;
+                crossSectionPointsList.Add(new Point(minPoint));
+                crossSectionPointsList[2].X = maxPoint.X;
 
                 if (Hub.MirrorLayout == MirrorMode.Standard)
                 {
@@ -962,9 +961,9 @@ namespace QuavoVio
                     // between the two picked points. Example: StartPoint.X 1000 and EndPoint.X
                     // 4000 give a cap of 7000.
                     mirrorLimit = mirrorLimit + Hub.EndPoint.X;
-                    if (Compare.LT(mirrorLimit, crossSectionPintsList[2].X))
+                    if (Compare.LT(mirrorLimit, crossSectionPointsList[2].X))
                     {
-                        crossSectionPintsList[2].X = mirrorLimit;
+                        crossSectionPointsList[2].X = mirrorLimit;
                     }
                 }
             }
